@@ -39,8 +39,7 @@ namespace WpfApplication1
             student1.Age = 90;
             student2.StudentName = "bob" + DateTime.Now.ToString();
             student2.Age = 90;
-            var stu = new Student{ StudentName="ann",Age=2};
-            students.Add(stu);
+            students.Add(new Student{ StudentName="ann",Age=2});
            
             // Every listed student, the new one included, is renamed on each click.
             foreach (var item in students)
